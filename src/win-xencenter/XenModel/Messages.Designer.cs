@@ -11,6 +11,24 @@ namespace XenModel {
     // with the /str option, or rebuild your VS project.
     public partial class Messages {
         
+        private static System.Resources.ResourceManager resourceMan;
+        
+        private static System.Globalization.CultureInfo resourceCulture;
+        
+        /// <summary>
+        ///   Returns the cached ResourceManager instance used by this class.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public static System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    System.Resources.ResourceManager temp = new System.Resources.ResourceManager("XenModel.Messages", typeof(Messages).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+        
         /// <summary>
         ///   Looks up a localized string similar to Use no action.
         /// </summary>
