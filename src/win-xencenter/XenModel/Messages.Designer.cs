@@ -22,8 +22,7 @@ namespace XenModel {
         public static System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    System.Resources.ResourceManager temp = new System.Resources.ResourceManager("XenModel.Messages", typeof(Messages).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new System.Resources.ResourceManager("XenModel.Messages", typeof(Messages).Assembly);
                 }
                 return resourceMan;
             }
